@@ -61,9 +61,9 @@ namespace zAudioConverter.dataobjects
 
                 if (rel.Length > 0)
                 {
-                    // Root given without a trailing backslash leaves one at the front, e.g. root
+                    // Root given without a trailing separator leaves one at the front, e.g. root
                     // "C:\music", folder "C:\music\a" gives "\a", trimmed to "a".
-                    if (rel[0].ToString() == "\\")
+                    if (rel[0] == Path.DirectorySeparatorChar)
                     {
                         rel = rel.Remove(0, 1);
                     }
@@ -110,12 +110,7 @@ namespace zAudioConverter.dataobjects
 
             if (_rootDir != String.Empty)
             {
-                // Replace strips every occurrence of the root, Substring only the prefix; they
-                // differ when the root also appears later in the path or not at the start, and
-                // that case throws.
-                string nonrelativeStr = _fullFileName.Replace(_rootDir, "");
                 string relativeStr = _fullFileName.Substring(_rootDir.Length);
-                if (nonrelativeStr != relativeStr) { throw new Exception("Fixme!"); }
                 return relativeStr;
             }
             return this.FileName;

@@ -1,0 +1,49 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace zAudioConverter.Tests
+{
+  public class ConversionTests : MainFormTest
+  {
+    [Theory]
+    [InlineData("ConvertToWavButtonClick", ".wav", "pcm_s16le")]
+    [InlineData("ConvertToWMAButtonClick", ".wma", "wmav2")]
+    public void TwoQueuedFilesLandInTheChosenFolder(string button, string extension, string codec)
+    {
+      Queue(MakeAudio("a.wav"), MakeAudio("b.mp3"));
+      string output = Path.Combine(Folder, "out");
+      Set("_outputDirectory", output);
+      Click(button);
+      Assert.Equal(new[] { "a" + extension, "b" + extension }, Converted.Items.Cast<object>().Select(item => item.ToString()));
+      Assert.Equal(codec, Probe(Path.Combine(output, "a" + extension), "stream=codec_name"));
+      Assert.Equal(codec, Probe(Path.Combine(output, "b" + extension), "stream=codec_name"));
+      Assert.Empty(Cue.Items);
+    }
+
+    [Fact]
+    public void TextFileNamedMp3FailsWithFileForm()
+    {
+      string notAudio = Path.Combine(Folder, "text.mp3");
+      File.WriteAllText(notAudio, "this is not audio");
+      Queue(notAudio);
+      Set("_outputDirectory", Folder);
+      Click("ConvertToWavButtonClick");
+      Assert.Equal("FAIL: text.mp3 - ErrorCode: BASS_ERROR_FILEFORM", Converted.Items[0].ToString());
+    }
+
+    [Fact]
+    public void Mp3WithoutLameFailsNamingTheMaxCommandLine()
+    {
+      Queue(MakeAudio("a.wav"));
+      Set("_outputDirectory", Folder);
+      Get<RadioButton>("MP3VBRMaxrb").Checked = true;
+      Click("ConvertToMP3ButtonClick");
+      string entry = Converted.Items[0].ToString();
+      Assert.StartsWith("FAIL: a.wav - Error: Encoder does not exist, cmd-line will fail: ", entry);
+      Assert.Contains("lame.exe", entry);
+      Assert.Contains("-V 0", entry);
+    }
+  }
+}
