@@ -46,6 +46,7 @@ namespace Un4seen.Bass
     private static readonly Dictionary<int, PlayingStream> _streams = new Dictionary<int, PlayingStream>();
     private static DateTime _lastCpuClock = DateTime.UtcNow;
     private static TimeSpan _lastCpuTime = Process.GetCurrentProcess().TotalProcessorTime;
+    private static float _lastCpuUsage;
 
     public static bool BASS_Init(int device, int freq, BASSInit flags, IntPtr win)
     {
@@ -75,17 +76,21 @@ namespace Un4seen.Bass
     }
 
     /// <summary>
-    /// CPU time used by this process since the last call, in percent of the wall time passed.
+    /// CPU time used by this process in percent of the wall time passed, measured over at least 100 ms (the process's
+    /// CPU time is counted in coarse steps); calls in between return the last measure.
     /// </summary>
     public static float BASS_GetCPU()
     {
       DateTime now = DateTime.UtcNow;
-      TimeSpan cpuTime = Process.GetCurrentProcess().TotalProcessorTime;
       double wallMs = (now - _lastCpuClock).TotalMilliseconds;
-      float usage = wallMs > 0 ? (float)((cpuTime - _lastCpuTime).TotalMilliseconds / wallMs * 100) : 0f;
-      _lastCpuClock = now;
-      _lastCpuTime = cpuTime;
-      return usage;
+      if (wallMs >= 100)
+      {
+        TimeSpan cpuTime = Process.GetCurrentProcess().TotalProcessorTime;
+        _lastCpuUsage = (float)((cpuTime - _lastCpuTime).TotalMilliseconds / wallMs * 100);
+        _lastCpuClock = now;
+        _lastCpuTime = cpuTime;
+      }
+      return _lastCpuUsage;
     }
 
     public static int BASS_StreamCreateFile(string file, long offset, long length, BASSFlag flags)
