@@ -33,17 +33,23 @@ namespace zAudioConverter.Tests
       Assert.Equal("FAIL: text.mp3 - ErrorCode: BASS_ERROR_FILEFORM", Converted.Items[0].ToString());
     }
 
-    [Fact]
-    public void Mp3WithoutLameFailsNamingTheMaxCommandLine()
+    [Theory]
+    [InlineData("ConvertToMP3ButtonClick", "MP3VBRMaxrb", "lame.exe", "-V 0")]
+    [InlineData("ConvertToOggButtonClick", "OggVBRMaxrb", "oggenc2.exe", "-q 10")]
+    [InlineData("ConvertToFLACButtonClick", "FLACVBRMaxrb", "flac.exe", "-8")]
+    [InlineData("ConvertToWavPackButtonClick", "WavPackVBRMaxrb", "wavpack.exe", "-h")]
+    [InlineData("ConvertToALACButtonClick", "ALACVBRMaxrb", "ffmpeg.exe", "-acodec alac")]
+    public void MissingEncoderFailsNamingTheMaxCommandLine(string button, string maxRadio, string program, string option)
     {
+      // the test host's startup folder holds none of the encoder programs
       Queue(MakeAudio("a.wav"));
       Set("_outputDirectory", Folder);
-      Get<RadioButton>("MP3VBRMaxrb").Checked = true;
-      Click("ConvertToMP3ButtonClick");
+      Get<RadioButton>(maxRadio).Checked = true;
+      Click(button);
       string entry = Converted.Items[0].ToString();
       Assert.StartsWith("FAIL: a.wav - Error: Encoder does not exist, cmd-line will fail: ", entry);
-      Assert.Contains("lame.exe", entry);
-      Assert.Contains("-V 0", entry);
+      Assert.Contains(program, entry);
+      Assert.Contains(" " + option + " ", entry);
     }
   }
 }
