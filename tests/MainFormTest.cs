@@ -41,7 +41,12 @@ namespace zAudioConverter.Tests
 
     protected T Get<T>(string field)
     {
-      return (T)typeof(MainForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+      return Field<T>(Form, field);
+    }
+
+    protected static T Field<T>(object target, string field)
+    {
+      return (T)target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
     }
 
     protected void Set(string field, object value)

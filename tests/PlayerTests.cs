@@ -14,11 +14,6 @@ namespace zAudioConverter.Tests
       return Application.OpenForms.OfType<PlaySongForm>().Single();
     }
 
-    private static T Control<T>(PlaySongForm player, string field)
-    {
-      return (T)typeof(PlaySongForm).GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(player);
-    }
-
     [Fact]
     public void DoubleClickPlaysAndThePositionRuns()
     {
@@ -31,8 +26,8 @@ namespace zAudioConverter.Tests
         Thread.Sleep(50);
         Application.DoEvents();
       }
-      Assert.InRange(Control<TrackBar>(player, "trackBarPosition").Value, 1, 30);
-      Assert.EndsWith("/ 3.0 s", Control<Label>(player, "labelPosition").Text);
+      Assert.InRange(Field<TrackBar>(player, "trackBarPosition").Value, 1, 30);
+      Assert.EndsWith("/ 3.0 s", Field<Label>(player, "labelPosition").Text);
     }
 
     [Fact]
@@ -43,8 +38,8 @@ namespace zAudioConverter.Tests
       // "Adjust In and Out points" in the context menu
       Call(Form, "PlaySongs", Cue, false, true);
       PlaySongForm player = OpenPlayer();
-      Assert.NotNull(Control<PictureBox>(player, "pictureBoxWaveForm").Image);
-      TrackBar trackBar = Control<TrackBar>(player, "trackBarPosition");
+      Assert.NotNull(Field<PictureBox>(player, "pictureBoxWaveForm").Image);
+      TrackBar trackBar = Field<TrackBar>(player, "trackBarPosition");
       trackBar.Value = 10;
       Call(player, "TrackBarPositionScroll", trackBar, System.EventArgs.Empty);
       Call(player, "SetInButtonClick", player, System.EventArgs.Empty);
@@ -68,8 +63,8 @@ namespace zAudioConverter.Tests
       Cue.SetSelected(0, true);
       Call(Form, "FileCueListBoxKeyDown", Cue, new KeyEventArgs(Keys.Return));
       PlaySongForm player = OpenPlayer();
-      Assert.Contains("BASS_ERROR_FILEOPEN", Control<Label>(player, "labelPosition").Text);
-      Assert.False(Control<Button>(player, "PlayButton").Enabled);
+      Assert.Contains("BASS_ERROR_FILEOPEN", Field<Label>(player, "labelPosition").Text);
+      Assert.False(Field<Button>(player, "PlayButton").Enabled);
     }
   }
 }

@@ -341,11 +341,6 @@ namespace Un4seen.Bass.Misc
       get { return true; }
     }
 
-    public override string EncoderCommandLine
-    {
-      get { return string.Empty; }
-    }
-
     protected override string ExecutableName
     {
       get { return string.Empty; }
