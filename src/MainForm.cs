@@ -53,8 +53,10 @@ namespace zAudioConverter
       InitializeComponent();
       Text += " - " + _version;
       UpdateStatus("Initializing");
+      _audioFileManagerCue = new AudioFileManager();
+      _audioFileManagerConverted = new AudioFileManager();
       // If Bass cannot be initialised, the constructor stops here. The convert buttons then keep
-      // the disabled state set by the designer.
+      // the disabled state set by the designer; files can still be queued.
       if (!Bass.BASS_Init(-1, 44100, BASSInit.BASS_DEVICE_DEFAULT, Handle))
       {
         MessageBox.Show(this, "Bass_Init error!");
@@ -95,8 +97,6 @@ namespace zAudioConverter
       ConvertToFLACButton.Enabled = new FileInfo(Path.Combine(Application.StartupPath, "flac.exe")).Exists;
       ConvertToWavPackButton.Enabled = (new FileInfo(Path.Combine(Application.StartupPath, "wavpack.exe")).Exists);
       ConvertToALACButton.Enabled = new FileInfo(Path.Combine(Application.StartupPath, "ffmpeg.exe")).Exists;
-      _audioFileManagerCue = new AudioFileManager();
-      _audioFileManagerConverted = new AudioFileManager();
       bool cueingEnabled = Bass.BASS_SetConfig(BASSConfig.BASS_CONFIG_CD_FREEOLD, false);
       BASS_CD_INFO[] infos = BassCd.BASS_CD_GetInfos(true);
       foreach (BASS_CD_INFO info in infos)
@@ -376,10 +376,10 @@ namespace zAudioConverter
         {
           // File Current Dir
           file = Path.ChangeExtension(fileInfo.FullFileName, GetExtension(encoderType));
-          // ChangeExtension gives back the same path when the source already has the target
-          // extension, for example "song.mp3" converted to MP3. Appending "_new" then yields
-          // "song_new.mp3" so the source is not overwritten.
-          if (file == fileInfo.FullFileName)
+          // ChangeExtension gives back the same path, up to letter case, when the source already has
+          // the target extension, for example "song.MP3" converted to MP3. Appending "_new" then
+          // yields "song_new.mp3" so the source is not overwritten.
+          if (string.Equals(file, fileInfo.FullFileName, StringComparison.OrdinalIgnoreCase))
           {
             file = Path.Combine(fileInfo.FilePath, Path.GetFileNameWithoutExtension(fileInfo.FileName) + "_new" +
                                                    Path.ChangeExtension(fileInfo.FileExtension, GetExtension(encoderType)));
@@ -567,7 +567,7 @@ namespace zAudioConverter
       EncoderCMDLN encoderCMDLN = new EncoderCMDLN(0); // use command file: ffmpeg
       // ${input}, ${option} and ${output} are placeholders in the command template. ${option} is
       // filled from CMDLN_Option below.
-      encoderCMDLN.CMDLN_VBRString = "-f s16le -ar 48000 -ac 2 -i ${input} ${option} ${output}";
+      encoderCMDLN.CMDLN_VBRString = "-i ${input} ${option} ${output}";
 
       encoderCMDLN.CMDLN_UseVBR = true;
       // set custom command-line encoder

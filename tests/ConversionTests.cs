@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Un4seen.Bass.Misc;
 using Xunit;
 
 namespace zAudioConverter.Tests
@@ -31,6 +32,19 @@ namespace zAudioConverter.Tests
       Set("_outputDirectory", Folder);
       Click("ConvertToWavButtonClick");
       Assert.Equal("FAIL: text.mp3 - ErrorCode: BASS_ERROR_FILEFORM", Converted.Items[0].ToString());
+    }
+
+    [Fact]
+    public void AlacKeepsTheRateAndChannelsOfTheSource()
+    {
+      // the encoder that the ALAC button builds, run as EncodeFile runs it, with ffmpeg.exe in its folder
+      BaseEncoder encoder = (BaseEncoder)Call(Form, "BuildEncoderALAC");
+      encoder.InputFile = MakeAudio("a.wav");
+      encoder.OutputFile = Path.Combine(Folder, "a.m4a");
+      encoder.EncoderDirectory = Folder;
+      Run("ln", "-s /usr/bin/ffmpeg \"" + Path.Combine(Folder, "ffmpeg.exe") + "\"");
+      Assert.True(BaseEncoder.EncodeFile(encoder, null, true, false, true, -1, -1));
+      Assert.Equal("alac\n44100\n1", Probe(encoder.OutputFile, "stream=codec_name,sample_rate,channels"));
     }
 
     [Theory]

@@ -103,7 +103,7 @@ namespace zAudioConverter.Tests
       return Run("ffprobe", "-v error -show_entries " + entry + " -of default=noprint_wrappers=1:nokey=1 \"" + file + "\"").Trim();
     }
 
-    private static string Run(string program, string arguments)
+    protected static string Run(string program, string arguments)
     {
       ProcessStartInfo startInfo = new ProcessStartInfo(program, arguments) { UseShellExecute = false, RedirectStandardOutput = true };
       using (Process process = Process.Start(startInfo))

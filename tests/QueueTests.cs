@@ -115,11 +115,13 @@ namespace zAudioConverter.Tests
       Assert.True(File.Exists(Path.Combine(Folder, "out", "sub", "b.wav")));
 
       string c = MakeAudio("c.wav");
-      Queue(c);
+      // the same extension in upper case is the same file on a case-insensitive disk
+      Queue(c, MakeAudio("d.WAV"));
       Get<RadioButton>("OutputFileCurrDirrb").Checked = true;
       Click("ConvertToWavButtonClick");
       Assert.Equal("c_new.wav", Converted.Items[1].ToString());
       Assert.True(File.Exists(Path.Combine(Folder, "c_new.wav")));
+      Assert.Equal("d_new.wav", Converted.Items[2].ToString());
     }
   }
 }

@@ -53,6 +53,7 @@ namespace zAudioConverter.Tests
     {
       Assert.Equal("", new AudioFileInfo(P("m", "a", "x.wav"), "").RelativePath);
       Assert.Equal("", new AudioFileInfo(P("m", "x.wav"), P("m")).RelativePath);
+      Assert.Equal("", new AudioFileInfo(P("m", "x.wav"), P("m") + Path.DirectorySeparatorChar).RelativePath);
       Assert.Equal("a", new AudioFileInfo(P("m", "a", "x.wav"), P("m")).RelativePath);
       Assert.Equal(Path.Combine("a", "b"), new AudioFileInfo(P("m", "a", "b", "x.wav"), P("m")).RelativePath);
     }

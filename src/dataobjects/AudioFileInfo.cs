@@ -54,7 +54,9 @@ namespace zAudioConverter.dataobjects
                 // part.
                 if (String.IsNullOrEmpty(_rootDir)) { return String.Empty; }
 
-                if (this.FilePath == _rootDir) { return String.Empty; }
+                // A trailing separator on the root does not count, e.g. root "C:\music\" and
+                // folder "C:\music" are the same folder.
+                if (this.FilePath.TrimEnd(Path.DirectorySeparatorChar) == _rootDir.TrimEnd(Path.DirectorySeparatorChar)) { return String.Empty; }
                 // Assumes FilePath starts with _rootDir; a shorter folder path makes Substring
                 // throw.
                 string rel = this.FilePath.Substring(_rootDir.Length);

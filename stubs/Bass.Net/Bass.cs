@@ -95,7 +95,7 @@ namespace Un4seen.Bass
 
     public static int BASS_StreamCreateFile(string file, long offset, long length, BASSFlag flags)
     {
-      DecodedAudio audio = DecodedAudio.Decode(file, -1, -1, 0, 0);
+      DecodedAudio audio = DecodedAudio.Decode(file, -1, -1);
       if (audio == null)
       {
         return 0;
@@ -321,10 +321,10 @@ namespace Un4seen.Bass
     }
 
     /// <summary>
-    /// from and to are in seconds, -1 meaning not set; rate and channels 0 keep those of the source.
+    /// from and to are in seconds, -1 meaning not set.
     /// Sets BASS_ERROR_FILEOPEN for a missing file and BASS_ERROR_FILEFORM when ffmpeg cannot decode it.
     /// </summary>
-    public static DecodedAudio Decode(string file, double from, double to, int rate, int channels)
+    public static DecodedAudio Decode(string file, double from, double to)
     {
       if (!System.IO.File.Exists(file))
       {
@@ -341,16 +341,8 @@ namespace Un4seen.Bass
       {
         arguments += " -to " + to.ToString(CultureInfo.InvariantCulture);
       }
-      arguments += " -i " + Bass.Quote(file) + " -vn -map_metadata -1 -fflags +bitexact -acodec pcm_s16le";
-      if (rate > 0)
-      {
-        arguments += " -ar " + rate;
-      }
-      if (channels > 0)
-      {
-        arguments += " -ac " + channels;
-      }
-      arguments += " -f wav " + Bass.Quote(audio.File);
+      arguments += " -i " + Bass.Quote(file) + " -vn -map_metadata -1 -fflags +bitexact -acodec pcm_s16le -f wav " +
+                   Bass.Quote(audio.File);
       if (Bass.Run("ffmpeg", arguments) != 0 || !audio.ReadHeader())
       {
         audio.Delete();

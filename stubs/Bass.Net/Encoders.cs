@@ -5,7 +5,6 @@ using System;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
-using System.Text.RegularExpressions;
 
 namespace Un4seen.Bass.Misc
 {
@@ -51,33 +50,12 @@ namespace Un4seen.Bass.Misc
     protected abstract string EncoderArguments { get; }
 
     /// <summary>
-    /// True when the program takes headerless 16-bit PCM instead of a WAV file.
-    /// </summary>
-    protected virtual bool RawInput
-    {
-      get { return false; }
-    }
-
-    /// <summary>
-    /// Rate and channels the audio is decoded to; 0 keeps those of the source.
-    /// </summary>
-    internal virtual int DecodeRate
-    {
-      get { return 0; }
-    }
-
-    internal virtual int DecodeChannels
-    {
-      get { return 0; }
-    }
-
-    /// <summary>
     /// fromPos and toPos are in seconds, -1 meaning not set. On failure BASS_ErrorGetCode tells why: BASS_ERROR_FILEOPEN
     /// for a missing input, BASS_ERROR_FILEFORM for one that is not audio, BASS_ERROR_CREATE when the encoder fails.
     /// </summary>
     public static bool EncodeFile(BaseEncoder encoder, ENCODEFILEPROC proc, bool overwriteOutput, bool deleteInput, bool updateTags, double fromPos, double toPos)
     {
-      DecodedAudio audio = DecodedAudio.Decode(encoder.InputFile, fromPos, toPos, encoder.DecodeRate, encoder.DecodeChannels);
+      DecodedAudio audio = DecodedAudio.Decode(encoder.InputFile, fromPos, toPos);
       if (audio == null)
       {
         return false;
@@ -126,7 +104,7 @@ namespace Un4seen.Bass.Misc
         {
           try
           {
-            CopyAudio(audio, process.StandardInput.BaseStream, !RawInput, proc);
+            CopyAudio(audio, process.StandardInput.BaseStream, proc);
             process.StandardInput.Close();
           }
           catch (IOException)
@@ -143,15 +121,13 @@ namespace Un4seen.Bass.Misc
       }
     }
 
-    internal static void CopyAudio(DecodedAudio audio, Stream target, bool withHeader, ENCODEFILEPROC proc)
+    internal static void CopyAudio(DecodedAudio audio, Stream target, ENCODEFILEPROC proc)
     {
       using (FileStream source = File.OpenRead(audio.File))
       {
-        long start = withHeader ? 0 : audio.DataOffset;
-        long total = audio.DataOffset + audio.DataLength - start;
+        long total = audio.DataOffset + audio.DataLength;
         long done = 0;
         byte[] buffer = new byte[65536];
-        source.Seek(start, SeekOrigin.Begin);
         while (done < total)
         {
           int read = source.Read(buffer, 0, (int)Math.Min(buffer.Length, total - done));
@@ -355,15 +331,15 @@ namespace Un4seen.Bass.Misc
     {
       using (FileStream output = File.Create(OutputFile))
       {
-        CopyAudio(audio, output, true, proc);
+        CopyAudio(audio, output, proc);
       }
       return true;
     }
   }
 
   /// <summary>
-  /// A command-line encoder: ${input} in the template is the standard input, which gets headerless 16-bit PCM at the
-  /// rate and channel count that the template gives with -ar and -ac.
+  /// A command-line encoder: ${input} in the template is the standard input, which gets the audio as a 16-bit WAV stream
+  /// at the source's rate and channel count.
   /// </summary>
   public class EncoderCMDLN : BaseEncoder
   {
@@ -395,27 +371,6 @@ namespace Un4seen.Bass.Misc
         return CMDLN_VBRString.Replace("${input}", "-").Replace("${option}", CMDLN_Option)
                               .Replace("${output}", Bass.Quote(OutputFile));
       }
-    }
-
-    protected override bool RawInput
-    {
-      get { return true; }
-    }
-
-    internal override int DecodeRate
-    {
-      get { return TemplateNumber("-ar"); }
-    }
-
-    internal override int DecodeChannels
-    {
-      get { return TemplateNumber("-ac"); }
-    }
-
-    private int TemplateNumber(string option)
-    {
-      Match match = Regex.Match(CMDLN_VBRString, Regex.Escape(option) + @"\s+(\d+)");
-      return match.Success ? int.Parse(match.Groups[1].Value) : 0;
     }
   }
 }

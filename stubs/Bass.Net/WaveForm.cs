@@ -22,7 +22,7 @@ namespace Un4seen.Bass.Misc
     /// </summary>
     public bool RenderStart(bool background, BASSFlag flags)
     {
-      DecodedAudio audio = DecodedAudio.Decode(_fileName, -1, -1, 0, 0);
+      DecodedAudio audio = DecodedAudio.Decode(_fileName, -1, -1);
       if (audio == null)
       {
         return false;
