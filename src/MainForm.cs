@@ -336,7 +336,7 @@ namespace zAudioConverter
         case EncoderType.FLAC:
           return BuildEncoderFLAC();
         case EncoderType.WavPack:
-          return BuildEncoderWavePack();
+          return BuildEncoderWavPack();
         case EncoderType.ALAC:
           return BuildEncoderALAC();
         default:
@@ -461,8 +461,8 @@ namespace zAudioConverter
         }
         FileCueListBox.Items.Remove(fileInfo);
         sw.Stop();
-        double elapsedTimeSeconds = sw.ElapsedMilliseconds;
-        Math.Round(elapsedTimeSeconds / 1000, 1);
+        double elapsedMilliseconds = sw.ElapsedMilliseconds;
+        Math.Round(elapsedMilliseconds / 1000, 1);
       }
       // The convert buttons are re-enabled only after the whole cue is drained. This prevents a
       // second conversion run from starting while one is in progress.
@@ -551,15 +551,15 @@ namespace zAudioConverter
       return encoderFLAC;
     }
 
-    private BaseEncoder BuildEncoderWavePack()
+    private BaseEncoder BuildEncoderWavPack()
     {
-      EncoderWavPack encoderWavePack = new EncoderWavPack(0);
+      EncoderWavPack encoderWavPack = new EncoderWavPack(0);
       // Only "max" changes the WavPack settings. "avg" keeps the encoder defaults.
       if (WavPackVBRMaxrb.Checked)
       {
-        encoderWavePack.WV_HighQuality = true;
+        encoderWavPack.WV_HighQuality = true;
       }
-      return encoderWavePack;
+      return encoderWavPack;
     }
 
     private BaseEncoder BuildEncoderALAC()
