@@ -403,7 +403,7 @@ namespace zAudioConverter
           catch (Exception)
           {
           	// Probably denied access
-            PushTargetFile(fileInfo, false, 0, "Failed in creating target directory");
+            PushTargetFile(fileInfo, false, BASSError.BASS_OK, "Failed in creating target directory");
             FileCueListBox.Items.Remove(fileInfo);
             continue;
           }
@@ -430,14 +430,14 @@ namespace zAudioConverter
         // this check. A missing encoder is reported with its command line instead of being run.
         if (!encoder.EncoderExists)
         {
-          PushTargetFile(fileInfo, false, 0, "Encoder does not exist, cmd-line will fail: " + encoder.EncoderCommandLine);
+          PushTargetFile(fileInfo, false, BASSError.BASS_OK, "Encoder does not exist, cmd-line will fail: " + encoder.EncoderCommandLine);
         }        
         else if (BaseEncoder.EncodeFile(encoder, FileEncodingNotification, true, false, true, fileInfo.StartPos, fileInfo.EndPos))
         {
           // verify it worked
           if (!new FileInfo(file).Exists)
           {
-            PushTargetFile(fileInfo, false, 0, "File missing, codec silently failed?");
+            PushTargetFile(fileInfo, false, BASSError.BASS_OK, "File missing, codec silently failed?");
           }
           else
           {
