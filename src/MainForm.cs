@@ -97,7 +97,7 @@ namespace zAudioConverter
       ConvertToFLACButton.Enabled = new FileInfo(Path.Combine(Application.StartupPath, "flac.exe")).Exists;
       ConvertToWavPackButton.Enabled = (new FileInfo(Path.Combine(Application.StartupPath, "wavpack.exe")).Exists);
       ConvertToALACButton.Enabled = new FileInfo(Path.Combine(Application.StartupPath, "ffmpeg.exe")).Exists;
-      bool cueingEnabled = Bass.BASS_SetConfig(BASSConfig.BASS_CONFIG_CD_FREEOLD, false);
+      Bass.BASS_SetConfig(BASSConfig.BASS_CONFIG_CD_FREEOLD, false);
       BASS_CD_INFO[] infos = BassCd.BASS_CD_GetInfos(true);
       foreach (BASS_CD_INFO info in infos)
       {
@@ -530,8 +530,7 @@ namespace zAudioConverter
 
     private BaseEncoder BuildEncoderWav()
     {
-      EncoderWAV encoderWav = new EncoderWAV(0);
-      return encoderWav;
+      return new EncoderWAV(0);
     }
 
     private BaseEncoder BuildEncoderFLAC()

@@ -112,8 +112,7 @@ namespace zAudioConverter.dataobjects
 
             if (_rootDir != String.Empty)
             {
-                string relativeStr = _fullFileName.Substring(_rootDir.Length);
-                return relativeStr;
+                return _fullFileName.Substring(_rootDir.Length);
             }
             return this.FileName;
         }
